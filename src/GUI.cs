@@ -343,9 +343,10 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
             }
             catch (Win32Exception ex)
             {
-                // A message is shown only when the executable was not found. Other Win32 errors
-                // reach the finally block without a message.
-                if (ex.Message == "The system cannot find the file specified")
+                // A message is shown only when the executable was not found (ERROR_FILE_NOT_FOUND,
+                // whose message text differs between Windows and Mono). Other Win32 errors reach
+                // the finally block without a message.
+                if (ex.NativeErrorCode == 2)
                 {
                     MessageBox.Show("PPSCMD cannot be found. Please ensure the file location is set correctly in preferences", "PPSCMD Not Found", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
