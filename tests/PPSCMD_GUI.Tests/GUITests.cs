@@ -119,5 +119,57 @@ namespace PPSCMD_GUI.Tests
             Assert.True(command.Visible);
             Assert.Equal("Migrate", command.Text);
         }
+
+        [Fact]
+        public void MigrateRun_ShowsTheToolsOutputOnTheConsole()
+        {
+            Start();
+            Type("txtMigrate_Application", "Sales");
+            Type("txtMigrate_Directory", "/srv/export");
+            Find<Button>(_gui, "cmdCommand").PerformClick();
+
+            Assert.Equal("tabPage_Console", Find<TabControl>(_gui, "tabControl").SelectedTab.Name);
+            var console = Text("txtConsole");
+            Assert.StartsWith("PPSCMD stand-in: migrate /export\r\n/server http://localhost\r\n/application Sales\r\ndirectory /srv/export\r\n", console);
+            Assert.EndsWith("Done", console);
+            Assert.Equal("Done", Find<StatusStrip>(_gui, "statusStrip").Items[0].Text);
+        }
+
+        [Fact]
+        public void ReprocessRun_ShowsTheToolsOutputOnTheConsole()
+        {
+            Start();
+            Find<TabControl>(_gui, "tabControl").SelectedIndex = 1;
+            Type("txtReprocess_Application", "Sales");
+            Type("txtReprocess_ModelSite", "Site1");
+            Type("txtReprocess_Model", "Budget");
+            Find<Button>(_gui, "cmdCommand").PerformClick();
+
+            var console = Text("txtConsole");
+            Assert.StartsWith("PPSCMD stand-in: reprocess\r\n/server http://localhost\r\n/path Sales.Site1.model:Budget\r\n", console);
+            Assert.EndsWith("Done", console);
+        }
+
+        [Fact]
+        public void LoggedRun_AppendsTheEntryAndReadsItBackAtTheNextStart()
+        {
+            var log = Path.GetTempFileName();
+            Settings.Default.EnableLogging = true;
+            Settings.Default.LogFileLocation = log;
+            Start();
+            var command = Text("txtMigrate_Command");
+            Find<Button>(_gui, "cmdCommand").PerformClick();
+            Find<TabControl>(_gui, "tabControl").SelectedIndex = 3;
+
+            Assert.Equal("Log (1 Entries)", Find<StatusStrip>(_gui, "statusStrip").Items[0].Text);
+            _gui.Close();
+            var entry = File.ReadAllText(log);
+            Assert.EndsWith("\t" + System.Security.Principal.WindowsIdentity.GetCurrent().Name + "\t" + command + "\r\n", entry);
+
+            Start();
+            Assert.Equal(entry, Text("txtLog"));
+            _gui.Close();
+            File.Delete(log);
+        }
     }
 }
