@@ -28,11 +28,10 @@ namespace PPSCMD_GUI.Tests
         }
 
         /// <summary>Opens the main window as Program.Main does, so that its Load runs.</summary>
-        private GUI Start()
+        private void Start()
         {
             _gui = new GUI();
             _gui.Show();
-            return _gui;
         }
 
         internal static T Find<T>(Form form, string name) where T : Control
