@@ -367,9 +367,13 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
         {
             if (Properties.Settings.Default.EnableLogging)
             {
-                // Opened here if logging was turned on after start-up.
+                // Opened here if logging was turned on after start-up, at the end of the file so
+                // that entries already in it are kept.
                 if (_logFile == null)
+                {
                     _logFile = File.Open(Properties.Settings.Default.LogFileLocation, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                    _logFile.Seek(0, SeekOrigin.End);
+                }
                 // The writer is flushed but not disposed, because disposing it would also close
                 // _logFile, which later entries still need.
                 var sw = new StreamWriter(_logFile);

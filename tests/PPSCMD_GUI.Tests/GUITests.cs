@@ -170,5 +170,20 @@ namespace PPSCMD_GUI.Tests
             _gui.Close();
             File.Delete(log);
         }
+
+        [Fact]
+        public void LoggingTurnedOnAfterStart_AppendsAfterTheEntriesAlreadyInTheLog()
+        {
+            var log = Path.GetTempFileName();
+            File.WriteAllText(log, "earlier entry\r\n");
+            Start();
+            Settings.Default.EnableLogging = true;
+            Settings.Default.LogFileLocation = log;
+            Find<Button>(_gui, "cmdCommand").PerformClick();
+            _gui.Close();
+
+            Assert.StartsWith("earlier entry\r\n", File.ReadAllText(log));
+            File.Delete(log);
+        }
     }
 }
