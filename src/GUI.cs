@@ -341,15 +341,11 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
                 txtConsole.AppendText("Done");
                 toolStripStatusLabel.Text = "Done";
             }
-            catch (Win32Exception ex)
+            catch (Win32Exception ex) when (ex.NativeErrorCode == 2)
             {
-                // A message is shown only when the executable was not found (ERROR_FILE_NOT_FOUND,
-                // whose message text differs between Windows and Mono). Other Win32 errors reach
-                // the finally block without a message.
-                if (ex.NativeErrorCode == 2)
-                {
-                    MessageBox.Show("PPSCMD cannot be found. Please ensure the file location is set correctly in preferences", "PPSCMD Not Found", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
+                // Only when the executable was not found (ERROR_FILE_NOT_FOUND, whose message text
+                // differs between Windows and Mono). Other Win32 errors are shown by the catch below.
+                MessageBox.Show("PPSCMD cannot be found. Please ensure the file location is set correctly in preferences", "PPSCMD Not Found", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
