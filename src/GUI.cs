@@ -329,10 +329,12 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
 
                 // Output is read on the UI thread until the stream ends and the process has
                 // exited, so the form does not respond while the tool runs.
-                while (!ppsProcess.StandardOutput.EndOfStream || !ppsProcess.HasExited)
+                while (!ppsProcess.StandardOutput.EndOfStream)
                 {
                     txtConsole.AppendText(ppsProcess.StandardOutput.ReadLine() + "\r\n");
                 }
+                ppsProcess.WaitForExit();
+                ppsProcess.Dispose();
 
                 // Write to Log File
                 UpdateLogFile(DateTime.Now + "\t" + WindowsIdentity.GetCurrent().Name + "\t" + ppsCommand + "\r\n");
