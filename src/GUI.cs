@@ -51,9 +51,9 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
                     break;
                 case "Log":
                     cmdCommand.Visible = false;
-                    // Each entry ends with a line break, so the last line is always empty. Two
-                    // entries give three lines, and the label shows 2.
-                    toolStripStatusLabel.Text = "Log (" + (txtLog.Lines.Length - 1) + " Entries)";
+                    // Each entry ends with a line break, so the last line is empty. Two entries
+                    // give three lines, and the label shows 2; an empty log has no lines and shows 0.
+                    toolStripStatusLabel.Text = "Log (" + Math.Max(0, txtLog.Lines.Length - 1) + " Entries)";
                     break;
             }
         }
