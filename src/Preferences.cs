@@ -21,7 +21,7 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
         private System.Windows.Forms.TextBox txtLogFileLocation;
         private System.Windows.Forms.Button cmdPPSCMDLoc_Browse;
         private System.Windows.Forms.Button cmdLogFileLoc_Browse;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button cmdCancel;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
 
         public Preferences()
@@ -51,7 +51,7 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
             this.txtLogFileLocation = new System.Windows.Forms.TextBox();
             this.cmdPPSCMDLoc_Browse = new System.Windows.Forms.Button();
             this.cmdLogFileLoc_Browse = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.cmdCancel = new System.Windows.Forms.Button();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.SuspendLayout();
             // 
@@ -160,17 +160,17 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
             this.cmdLogFileLoc_Browse.UseVisualStyleBackColor = true;
             this.cmdLogFileLoc_Browse.Click += new System.EventHandler(this.cmdLogFileLoc_Browse_Click);
             // 
-            // button2
+            // cmdCancel
             // 
-            this.button2.BackColor = System.Drawing.Color.White;
-            this.button2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button2.Location = new System.Drawing.Point(468, 231);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 10;
-            this.button2.Text = "Cancel";
-            this.button2.UseVisualStyleBackColor = false;
+            this.cmdCancel.BackColor = System.Drawing.Color.White;
+            this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmdCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmdCancel.Location = new System.Drawing.Point(468, 231);
+            this.cmdCancel.Name = "cmdCancel";
+            this.cmdCancel.Size = new System.Drawing.Size(75, 23);
+            this.cmdCancel.TabIndex = 10;
+            this.cmdCancel.Text = "Cancel";
+            this.cmdCancel.UseVisualStyleBackColor = false;
             // 
             // openFileDialog
             // 
@@ -183,7 +183,7 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
             this.BackgroundImage = global::Garredex.Utilities.PerformancePoint.PPSCMD_GUI.Properties.Resources.Garredex_Watermark;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.ClientSize = new System.Drawing.Size(554, 264);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.cmdCancel);
             this.Controls.Add(this.cmdLogFileLoc_Browse);
             this.Controls.Add(this.cmdPPSCMDLoc_Browse);
             this.Controls.Add(this.txtLogFileLocation);

@@ -58,7 +58,7 @@ namespace PPSCMD_GUI.Tests
             var result = ShowDialog(new Preferences(), preferences =>
             {
                 Fill(preferences);
-                Find<Button>(preferences, "button2").PerformClick();
+                Find<Button>(preferences, "cmdCancel").PerformClick();
             });
 
             Assert.Equal(DialogResult.Cancel, result);
