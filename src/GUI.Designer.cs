@@ -45,7 +45,7 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
             txtMigrate_Directory = new System.Windows.Forms.TextBox();
             txtMigrate_Application = new System.Windows.Forms.TextBox();
             tabPage_Reprocess = new System.Windows.Forms.TabPage();
-            label4 = new System.Windows.Forms.Label();
+            lblReprocess_Command = new System.Windows.Forms.Label();
             txtReprocess_Command = new System.Windows.Forms.TextBox();
             lblReprocess_Model = new System.Windows.Forms.Label();
             txtReprocess_Model = new System.Windows.Forms.TextBox();
@@ -249,7 +249,7 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
             tabPage_Reprocess.BackColor = System.Drawing.Color.Transparent;
             tabPage_Reprocess.BackgroundImage = global::Garredex.Utilities.PerformancePoint.PPSCMD_GUI.Properties.Resources.Garredex_Watermark;
             tabPage_Reprocess.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            tabPage_Reprocess.Controls.Add(label4);
+            tabPage_Reprocess.Controls.Add(lblReprocess_Command);
             tabPage_Reprocess.Controls.Add(txtReprocess_Command);
             tabPage_Reprocess.Controls.Add(lblReprocess_Model);
             tabPage_Reprocess.Controls.Add(txtReprocess_Model);
@@ -265,13 +265,13 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
             tabPage_Reprocess.Text = "Reprocess";
             tabPage_Reprocess.UseVisualStyleBackColor = true;
             // 
-            // label4
+            // lblReprocess_Command
             // 
-            label4.Location = new System.Drawing.Point(3, 210);
-            label4.Name = "label4";
-            label4.Size = new System.Drawing.Size(100, 13);
-            label4.TabIndex = 21;
-            label4.Text = "Command";
+            lblReprocess_Command.Location = new System.Drawing.Point(3, 210);
+            lblReprocess_Command.Name = "lblReprocess_Command";
+            lblReprocess_Command.Size = new System.Drawing.Size(100, 13);
+            lblReprocess_Command.TabIndex = 21;
+            lblReprocess_Command.Text = "Command";
             // 
             // txtReprocess_Command
             // 
@@ -580,7 +580,7 @@ namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
         private System.Windows.Forms.Label lblMigrate_Command;
         private System.Windows.Forms.TextBox txtMigrate_Filename;
         private System.Windows.Forms.TextBox txtLog;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label lblReprocess_Command;
         private System.Windows.Forms.TextBox txtReprocess_Command;
         private System.Windows.Forms.Label lblReprocess_Model;
         private System.Windows.Forms.TextBox txtReprocess_Model;
