@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using Garredex.Utilities.PerformancePoint.PPSCMD_GUI.Properties;
 
 namespace Garredex.Utilities.PerformancePoint.PPSCMD_GUI
